@@ -1,0 +1,103 @@
+#pragma warning disable IDE1006
+
+using System;
+using System.Linq;
+using Evvavo.PUN;
+using Evvavo;
+using UnityEngine;
+using Evvavo.Data.ServerData;
+using Evvavo.Public;
+using Evvavo.WWW;
+using UnityEngine.Events;
+
+namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
+{
+    /// <summary>
+    /// Properties take object so any value from a scenario reaches type validation before it
+    /// touches the text component.
+    /// </summary>
+    public class AdvancedVTextWrapper : Wrapper
+    {
+        public readonly EvvavoObjectDescriptor EvvavoObjectDescriptor;
+        public readonly AdvancedVText VText_be1a1446;
+        [Variable(ru: "максимальный", en: "max", zh: "最大字體", ko: "최대")]
+        [ArgsFormat(ru: "размер шрифта {%}", en: "font size {%}", zh: "字型大小{%}", ko: "글꼴 크기 {%}")]
+        [VariableGroup("FontSizeOptions")]
+        [SourceTypeContainer(typeof(System.Single))]
+        [IgnoreLogicEditorGetter]
+        public object SetMaxFontSize
+        {
+            get => DebugUtils.ExecuteFunctionWithTryCatch(() => VText_be1a1446.SetMaxFontSize, EvvavoObjectDescriptor.gameObject);
+
+            set
+            {
+                // Declared dynamic so the value that ValidateAndConvert fills in can be assigned
+                // straight to the typed float property below. It stays at its default if
+                // validation fails.
+                dynamic __converted_value = default;
+                if (Validation.ValidateAndConvert(value, typeof(System.Single), ref __converted_value))
+                {
+                    // Runs only after conversion succeeded. The assignment is wrapped so a failure
+                    // inside the text component is reported against this object instead of
+                    // reaching the logic editor.
+                    DebugUtils.ExecuteActionWithTryCatch(() => VText_be1a1446.SetMaxFontSize = __converted_value, EvvavoObjectDescriptor.gameObject);
+                }
+                else
+                {
+                    // A value that cannot convert to float leaves the current size unchanged and
+                    // is only logged. Nothing is thrown.
+                    Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, value,  nameof(SetMaxFontSize)));
+                }
+            }
+        }
+
+        [Variable(ru: "минимальный", en: "min", zh: "最小字體", ko: "최소")]
+        [ArgsFormat(ru: "{%} размер шрифта", en: "{%} font size", zh: "{%}字型大小", ko: "{%} 글꼴 크기")]
+        [VariableGroup("FontSizeOptions")]
+        [SourceTypeContainer(typeof(System.Single))]
+        [IgnoreLogicEditorGetter]
+        public object SetMinFontSize
+        {
+            get => DebugUtils.ExecuteFunctionWithTryCatch(() => VText_be1a1446.SetMinFontSize, EvvavoObjectDescriptor.gameObject);
+
+            set
+            {
+                dynamic __converted_value = default;
+                if (Validation.ValidateAndConvert(value, typeof(System.Single), ref __converted_value))
+                {
+                    DebugUtils.ExecuteActionWithTryCatch(() => VText_be1a1446.SetMinFontSize = __converted_value, EvvavoObjectDescriptor.gameObject);
+                }
+                else
+                {
+                    Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, value,  nameof(SetMinFontSize)));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Toggle on and off bold font style for the text
+        /// </summary>
+        [Variable(ru: "жирный стиль шрифта", en: "bold font style", zh: "將文字變成粗體", ko: "진한 글꼴")]
+        [SourceTypeContainer(typeof(System.Boolean))]
+        [IgnoreLogicEditorGetter]
+        public object Bold
+        {
+            get => DebugUtils.ExecuteFunctionWithTryCatch(() => VText_be1a1446.Bold, EvvavoObjectDescriptor.gameObject);
+
+            set
+            {
+                dynamic __converted_value = default;
+                // Booleans go through the same validation as the sizes. A wrong type leaves the
+                // bold style as it was.
+                if (Validation.ValidateAndConvert(value, typeof(System.Boolean), ref __converted_value))
+                {
+                    DebugUtils.ExecuteActionWithTryCatch(() => VText_be1a1446.Bold = __converted_value, EvvavoObjectDescriptor.gameObject);
+                }
+                else
+                {
+                    Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, value,  nameof(Bold)));
+                }
+            }
+        }
+    }
+}

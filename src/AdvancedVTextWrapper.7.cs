@@ -1,0 +1,98 @@
+using System;
+using Evvavo;
+using Evvavo.Public;
+using Evvavo.Types.Enums;
+using Evvavo.Wrappers;
+using System.Runtime.CompilerServices;
+using Evvavo.Types;
+using UnityEngine;
+using static Evvavo.TypeValidationUtils;
+
+namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
+{
+    public partial class AdvancedVTextWrapper : Wrapper
+    {
+        [VariableGroup("Padding Setters")]
+        [IgnoreLogicEditorGetter]
+        [SourceTypeContainer(typeof(System.Int32))]
+        [Variable("Right padding", zh_tw: "設定右邊界", ko: "오른쪽 내부여백", ru: "Отступ текста справа")]
+        public object SetRightPadding
+        {
+            get
+            {
+                return DebugUtils.ExecuteFunctionWithTryCatch(() => VText_be1a1446.SetRightPadding, EvvavoObjectDescriptor.gameObject);
+            }
+            set
+            {
+                // This must be definitely assigned before it is passed by ref. It is read only
+                // when validation succeeds.
+                dynamic __converted_value = default;
+                // Casting to dynamic defers overload resolution to run time, so ValidateAndConvert
+                // is chosen by the value's actual type, not by object. Only a value that converts
+                // to Int32 reaches the component. Anything else leaves the current padding
+                // unchanged.
+                if (Validation.ValidateAndConvert((dynamic)value, typeof(System.Int32), ref __converted_value))
+                {
+                    // Because __converted_value is dynamic, the assignment to the component
+                    // property is bound at run time.
+                    DebugUtils.ExecuteActionWithTryCatch(() => VText_be1a1446.SetRightPadding = __converted_value, EvvavoObjectDescriptor.gameObject);
+                }
+                else
+                {
+                    // Invalid input is logged instead of thrown, so the calling scene logic keeps
+                    // running.
+                    UnityEngine.Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, (dynamic)value, "SetRightPadding"));
+                }
+            }
+        }
+        [IgnoreLogicEditorGetter]
+        [Variable("")]
+        [ArgsFormat("{%} the text proportions when changing the panel proportions", zh_tw: "{%}文字比例當更改面板比例時", ko: "패널 비율 변경 시 텍스트 비율 {%} ", ru: "{%} пропорции текста при изменении пропорций панели")]
+        [SourceTypeContainer(typeof(AdvancedVText.KeepProportionOptions))]
+        public object KeepTextProportions
+        {
+            get
+            {
+                return DebugUtils.ExecuteFunctionWithTryCatch(() => VText_be1a1446.KeepTextProportions, EvvavoObjectDescriptor.gameObject);
+            }
+            set
+            {
+                dynamic __converted_value = default;
+                // This follows the same validate-then-assign rule as the padding setter, checked
+                // against the KeepProportionOptions enum type.
+                if (Validation.ValidateAndConvert((dynamic)value, typeof(AdvancedVText.KeepProportionOptions), ref __converted_value))
+                {
+                    DebugUtils.ExecuteActionWithTryCatch(() => VText_be1a1446.KeepTextProportions = __converted_value, EvvavoObjectDescriptor.gameObject);
+                }
+                else
+                {
+                    UnityEngine.Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, (dynamic)value, "KeepTextProportions"));
+                }
+            }
+        }
+        [IgnoreLogicEditorGetter]
+        [SourceTypeContainer(typeof(System.Int32))]
+        [Variable("sorting order", zh_tw: "排序", ko: "정렬 순서", ru: "порядок отрисовки")]
+        public object SortingOrder
+        {
+            get
+            {
+                return DebugUtils.ExecuteFunctionWithTryCatch(() => VText_be1a1446.SortingOrder, EvvavoObjectDescriptor.gameObject);
+            }
+            set
+            {
+                dynamic __converted_value = default;
+                // This follows the same rule as the padding setter. A rejected value keeps the
+                // previous drawing order.
+                if (Validation.ValidateAndConvert((dynamic)value, typeof(System.Int32), ref __converted_value))
+                {
+                    DebugUtils.ExecuteActionWithTryCatch(() => VText_be1a1446.SortingOrder = __converted_value, EvvavoObjectDescriptor.gameObject);
+                }
+                else
+                {
+                    UnityEngine.Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, (dynamic)value, "SortingOrder"));
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,132 @@
+using System;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+using Evvavo;
+using Evvavo.PUN;
+using Evvavo.Public;
+
+namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
+{
+    public partial class AdvancedVTextWrapper : Wrapper
+    {
+        /// <summary>
+        /// Typed as object so the logic editor can pass any value. SourceTypeContainer names the
+        /// real type, Boolean, that the setter converts to.
+        /// </summary>
+        [Variable
+        (
+            Type = VariableType.Attribute,
+            Phrases = new []
+            {
+                Phrase.CreateFromCode("italic font style to"),
+                Phrase.CreateFromCode("將文字變為斜體", Language.ChineseTW),
+                Phrase.CreateFromCode("이탤릭 글꼴", Language.Korean),
+                Phrase.CreateFromCode("курсивный стиль шрифта", Language.Russian),
+			}
+        )]
+        [SourceTypeContainer(typeof(Boolean))]
+        [IgnoreLogicEditorGetter]
+        public object Italic
+        {
+            get
+            {
+                // Read failures are caught and reported with this object's game object as context.
+                return DebugUtils
+                    .ExecuteFunctionWithTryCatch(
+                        () => VText_be1a1446.Italic, 
+                        EvvavoObjectDescriptor.gameObject);
+            }
+            set
+            {
+                // A value that cannot be converted to Boolean is logged and dropped, so the text
+                // keeps its current italic setting.
+                if (!Validation.ValidateAndConvert(value, typeof(Boolean), out var _convertedValue)) {
+                    UnityEngine.Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, value, "Italic"));
+                    return;
+                }
+                // The cast holds because ValidateAndConvert produced a Boolean. An exception from
+                // the text component is caught and reported against this game object instead of
+                // reaching the caller.
+                DebugUtils
+                    .ExecuteActionWithTryCatch(
+                        () => VText_be1a1446.Italic = (Boolean)_convertedValue,
+                        EvvavoObjectDescriptor.gameObject);
+            }
+        }
+        
+        [Variable
+        (
+            Type = VariableType.Attribute,
+            Phrases = new []
+            {
+                Phrase.CreateFromCode("font"),
+                Phrase.CreateFromCode("字型", Language.ChineseTW),
+                Phrase.CreateFromCode("글꼴", Language.Korean),
+                Phrase.CreateFromCode("шрифт", Language.Russian),
+			}
+        )]
+        [SourceTypeContainer(typeof(FontsContainer.Fonts))]
+        [IgnoreLogicEditorGetter]
+        public object Font
+        {
+            get
+            {
+                return DebugUtils
+                    .ExecuteFunctionWithTryCatch(
+                        () => VText_be1a1446.Font, 
+                        EvvavoObjectDescriptor.gameObject);
+            }
+            set
+            {
+                // Same gate as Italic, but the target type is FontsContainer.Fonts. A rejected
+                // value leaves the current font in place.
+                if (!Validation.ValidateAndConvert(value, typeof(FontsContainer.Fonts), out var _convertedValue)) {
+                    UnityEngine.Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, value, "Font"));
+                    return;
+                }
+                DebugUtils
+                    .ExecuteActionWithTryCatch(
+                        () => VText_be1a1446.Font = (FontsContainer.Fonts)_convertedValue,
+                        EvvavoObjectDescriptor.gameObject);
+            }
+        }
+        
+        [Variable
+        (
+            Type = VariableType.Attribute,
+            Phrases = new []
+            {
+                Phrase.CreateFromCode("underline font style to"),
+                Phrase.CreateFromCode("為文字加上底線", Language.ChineseTW),
+                Phrase.CreateFromCode("밑줄 글꼴", Language.Korean),
+                Phrase.CreateFromCode("подчеркнутый стиль шрифта", Language.Russian),
+			}
+        )]
+        [SourceTypeContainer(typeof(Boolean))]
+        [IgnoreLogicEditorGetter]
+        public object Underline
+        {
+            get
+            {
+                return DebugUtils
+                    .ExecuteFunctionWithTryCatch(
+                        () => VText_be1a1446.Underline, 
+                        EvvavoObjectDescriptor.gameObject);
+            }
+            set
+            {
+                // Mirrors the Italic setter. The name string passed to the error must be kept
+                // matching the property if it is renamed.
+                if (!Validation.ValidateAndConvert(value, typeof(Boolean), out var _convertedValue)) {
+                    UnityEngine.Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, value, "Underline"));
+                    return;
+                }
+                DebugUtils
+                    .ExecuteActionWithTryCatch(
+                        () => VText_be1a1446.Underline = (Boolean)_convertedValue,
+                        EvvavoObjectDescriptor.gameObject);
+            }
+        }        
+    }
+}
