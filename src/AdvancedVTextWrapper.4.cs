@@ -16,10 +16,8 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
     /// Properties take object so any value from a scenario reaches type validation before it
     /// touches the text component.
     /// </summary>
-    public class AdvancedVTextWrapper : Wrapper
+    public partial class AdvancedVTextWrapper : Wrapper
     {
-        public readonly EvvavoObjectDescriptor EvvavoObjectDescriptor;
-        public readonly AdvancedVText VText_be1a1446;
         [Variable(ru: "максимальный", en: "max", zh: "最大字體", ko: "최대")]
         [ArgsFormat(ru: "размер шрифта {%}", en: "font size {%}", zh: "字型大小{%}", ko: "글꼴 크기 {%}")]
         [VariableGroup("FontSizeOptions")]

@@ -71,7 +71,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             "horizontal alignment", null, null, null, null, null, null,
             "水平對齊", null, null, null, null, null, null,
             null, null, null, null, null, null, null,
-            null, null, "수직 정렬", null, null, null, null,
+            null, null, "수평 정렬", null, null, null, null,
             null, null, "горизонтальное выравнивание", null, null, null, null,
             null, null, null, null, null, null, null
         )]

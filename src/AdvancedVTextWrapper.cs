@@ -141,7 +141,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
 			{
 				// The incoming value is dynamic and is accepted only if it converts to bool. On
 				// failure the error is logged and the panel keeps its current mirroring.
-				if (!Validation.ValidateAndConvert(value, typeof (bool), out var convertedValue))
+				if (!Validation.ValidateAndConvert(value, typeof (bool), out dynamic convertedValue))
 				{
 					Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, value, "MirroredOnBack"));
 					return;

@@ -16,14 +16,8 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
         /// </summary>
         [Variable
         (
-            Type = VariableType.Attribute,
-            Phrases = new []
-            {
-                Phrase.CreateFromCode("italic font style to"),
-                Phrase.CreateFromCode("將文字變為斜體", Language.ChineseTW),
-                Phrase.CreateFromCode("이탤릭 글꼴", Language.Korean),
-                Phrase.CreateFromCode("курсивный стиль шрифта", Language.Russian),
-			}
+            "italic font style to", zh_tw: "將文字變為斜體", ko: "이탤릭 글꼴", ru: "курсивный стиль шрифта",
+            Type = VariableType.Attribute
         )]
         [SourceTypeContainer(typeof(Boolean))]
         [IgnoreLogicEditorGetter]
@@ -57,14 +51,8 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
         
         [Variable
         (
-            Type = VariableType.Attribute,
-            Phrases = new []
-            {
-                Phrase.CreateFromCode("font"),
-                Phrase.CreateFromCode("字型", Language.ChineseTW),
-                Phrase.CreateFromCode("글꼴", Language.Korean),
-                Phrase.CreateFromCode("шрифт", Language.Russian),
-			}
+            "font", zh_tw: "字型", ko: "글꼴", ru: "шрифт",
+            Type = VariableType.Attribute
         )]
         [SourceTypeContainer(typeof(FontsContainer.Fonts))]
         [IgnoreLogicEditorGetter]
@@ -94,14 +82,8 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
         
         [Variable
         (
-            Type = VariableType.Attribute,
-            Phrases = new []
-            {
-                Phrase.CreateFromCode("underline font style to"),
-                Phrase.CreateFromCode("為文字加上底線", Language.ChineseTW),
-                Phrase.CreateFromCode("밑줄 글꼴", Language.Korean),
-                Phrase.CreateFromCode("подчеркнутый стиль шрифта", Language.Russian),
-			}
+            "underline font style to", zh_tw: "為文字加上底線", ko: "밑줄 글꼴", ru: "подчеркнутый стиль шрифта",
+            Type = VariableType.Attribute
         )]
         [SourceTypeContainer(typeof(Boolean))]
         [IgnoreLogicEditorGetter]
