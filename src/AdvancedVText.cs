@@ -92,7 +92,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
 
         public FontsContainer.Fonts Font
         {
-            get => Enum.GetValues<FontsContainer.Fonts>().FirstOrDefault(font => FontsContainer.GetFont(font) == FrontText.font);
+            get => Enum.GetValues<FontsContainer.Fonts>().First(font => FontsContainer.GetFont(font) == FrontText.font);
             set => SetBothTexts(text => text.font = FontsContainer.GetFont(value));
         }
 
