@@ -97,7 +97,7 @@ namespace Evvavo
             return !type.IsEnum || Enum.IsDefined(type, converted);
         }
 
-        // The form that takes a ref: the value's own type picks it, where a call passes one.
+        // The same for the callers that pass ref; generic, as C# allows no overloads that differ only in ref and out.
         public static bool ValidateAndConvert<T>(T value, Type type, ref object converted)
         {
             if (!ValidateAndConvert(value, type, out var result)) return false;
