@@ -33,7 +33,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 // straight to the typed float property below. It stays at its default if
                 // validation fails.
                 dynamic __converted_value = default;
-                if (Validation.ValidateAndConvert(value, typeof(System.Single), ref __converted_value))
+                if (Validation.ValidateAndConvert(value, typeof(System.Single), out __converted_value))
                 {
                     // Runs only after conversion succeeded. The assignment is wrapped so a failure
                     // inside the text component is reported against this object instead of
@@ -61,7 +61,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             set
             {
                 dynamic __converted_value = default;
-                if (Validation.ValidateAndConvert(value, typeof(System.Single), ref __converted_value))
+                if (Validation.ValidateAndConvert(value, typeof(System.Single), out __converted_value))
                 {
                     DebugUtils.ExecuteActionWithTryCatch(() => VText_be1a1446.SetMinFontSize = __converted_value, EvvavoObjectDescriptor.gameObject);
                 }
@@ -87,7 +87,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 dynamic __converted_value = default;
                 // Booleans go through the same validation as the sizes. A wrong type leaves the
                 // bold style as it was.
-                if (Validation.ValidateAndConvert(value, typeof(System.Boolean), ref __converted_value))
+                if (Validation.ValidateAndConvert(value, typeof(System.Boolean), out __converted_value))
                 {
                     DebugUtils.ExecuteActionWithTryCatch(() => VText_be1a1446.Bold = __converted_value, EvvavoObjectDescriptor.gameObject);
                 }

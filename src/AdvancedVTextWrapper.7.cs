@@ -24,14 +24,14 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             }
             set
             {
-                // This must be definitely assigned before it is passed by ref. It is read only
-                // when validation succeeds.
+                // ValidateAndConvert fills this in through out. It is read only when validation
+                // succeeds.
                 dynamic __converted_value = default;
                 // Casting to dynamic defers overload resolution to run time, so ValidateAndConvert
                 // is chosen by the value's actual type, not by object. Only a value that converts
                 // to Int32 reaches the component. Anything else leaves the current padding
                 // unchanged.
-                if (Validation.ValidateAndConvert((dynamic)value, typeof(System.Int32), ref __converted_value))
+                if (Validation.ValidateAndConvert((dynamic)value, typeof(System.Int32), out __converted_value))
                 {
                     // Because __converted_value is dynamic, the assignment to the component
                     // property is bound at run time.
@@ -60,7 +60,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 dynamic __converted_value = default;
                 // This follows the same validate-then-assign rule as the padding setter, checked
                 // against the KeepProportionOptions enum type.
-                if (Validation.ValidateAndConvert((dynamic)value, typeof(AdvancedVText.KeepProportionOptions), ref __converted_value))
+                if (Validation.ValidateAndConvert((dynamic)value, typeof(AdvancedVText.KeepProportionOptions), out __converted_value))
                 {
                     DebugUtils.ExecuteActionWithTryCatch(() => VText_be1a1446.KeepTextProportions = __converted_value, EvvavoObjectDescriptor.gameObject);
                 }
@@ -84,7 +84,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 dynamic __converted_value = default;
                 // This follows the same rule as the padding setter. A rejected value keeps the
                 // previous drawing order.
-                if (Validation.ValidateAndConvert((dynamic)value, typeof(System.Int32), ref __converted_value))
+                if (Validation.ValidateAndConvert((dynamic)value, typeof(System.Int32), out __converted_value))
                 {
                     DebugUtils.ExecuteActionWithTryCatch(() => VText_be1a1446.SortingOrder = __converted_value, EvvavoObjectDescriptor.gameObject);
                 }

@@ -96,14 +96,6 @@ namespace Evvavo
             }
             return !type.IsEnum || Enum.IsDefined(type, converted);
         }
-
-        // The same for the callers that pass ref; generic, as C# allows no overloads that differ only in ref and out.
-        public static bool ValidateAndConvert<T>(T value, Type type, ref object converted)
-        {
-            if (!ValidateAndConvert(value, type, out var result)) return false;
-            converted = result;
-            return true;
-        }
     }
 
     public static class TypeValidationUtils
