@@ -25,7 +25,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
         [IgnoreLogicEditorGetter]
         public object SetMaxFontSize
         {
-            get => DebugUtils.ExecuteFunctionWithTryCatch(() => VText_be1a1446.SetMaxFontSize, EvvavoObjectDescriptor.gameObject);
+            get => DebugUtils.ExecuteFunctionWithTryCatch(() => VText.SetMaxFontSize, EvvavoObjectDescriptor.gameObject);
 
             set
             {
@@ -38,7 +38,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                     // Runs only after conversion succeeded. The assignment is wrapped so a failure
                     // inside the text component is reported against this object instead of
                     // reaching the logic editor.
-                    DebugUtils.ExecuteActionWithTryCatch(() => VText_be1a1446.SetMaxFontSize = __converted_value, EvvavoObjectDescriptor.gameObject);
+                    DebugUtils.ExecuteActionWithTryCatch(() => VText.SetMaxFontSize = __converted_value, EvvavoObjectDescriptor.gameObject);
                 }
                 else
                 {
@@ -56,14 +56,14 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
         [IgnoreLogicEditorGetter]
         public object SetMinFontSize
         {
-            get => DebugUtils.ExecuteFunctionWithTryCatch(() => VText_be1a1446.SetMinFontSize, EvvavoObjectDescriptor.gameObject);
+            get => DebugUtils.ExecuteFunctionWithTryCatch(() => VText.SetMinFontSize, EvvavoObjectDescriptor.gameObject);
 
             set
             {
                 dynamic __converted_value = default;
                 if (Validation.ValidateAndConvert(value, typeof(System.Single), out __converted_value))
                 {
-                    DebugUtils.ExecuteActionWithTryCatch(() => VText_be1a1446.SetMinFontSize = __converted_value, EvvavoObjectDescriptor.gameObject);
+                    DebugUtils.ExecuteActionWithTryCatch(() => VText.SetMinFontSize = __converted_value, EvvavoObjectDescriptor.gameObject);
                 }
                 else
                 {
@@ -80,7 +80,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
         [IgnoreLogicEditorGetter]
         public object Bold
         {
-            get => DebugUtils.ExecuteFunctionWithTryCatch(() => VText_be1a1446.Bold, EvvavoObjectDescriptor.gameObject);
+            get => DebugUtils.ExecuteFunctionWithTryCatch(() => VText.Bold, EvvavoObjectDescriptor.gameObject);
 
             set
             {
@@ -89,7 +89,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 // bold style as it was.
                 if (Validation.ValidateAndConvert(value, typeof(System.Boolean), out __converted_value))
                 {
-                    DebugUtils.ExecuteActionWithTryCatch(() => VText_be1a1446.Bold = __converted_value, EvvavoObjectDescriptor.gameObject);
+                    DebugUtils.ExecuteActionWithTryCatch(() => VText.Bold = __converted_value, EvvavoObjectDescriptor.gameObject);
                 }
                 else
                 {

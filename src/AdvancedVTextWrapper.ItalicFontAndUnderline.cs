@@ -28,7 +28,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 // Read failures are caught and reported with this object's game object as context.
                 return DebugUtils
                     .ExecuteFunctionWithTryCatch(
-                        () => VText_be1a1446.Italic, 
+                        () => VText.Italic, 
                         EvvavoObjectDescriptor.gameObject);
             }
             set
@@ -44,7 +44,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 // reaching the caller.
                 DebugUtils
                     .ExecuteActionWithTryCatch(
-                        () => VText_be1a1446.Italic = (Boolean)_convertedValue,
+                        () => VText.Italic = (Boolean)_convertedValue,
                         EvvavoObjectDescriptor.gameObject);
             }
         }
@@ -62,7 +62,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             {
                 return DebugUtils
                     .ExecuteFunctionWithTryCatch(
-                        () => VText_be1a1446.Font, 
+                        () => VText.Font, 
                         EvvavoObjectDescriptor.gameObject);
             }
             set
@@ -75,7 +75,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 }
                 DebugUtils
                     .ExecuteActionWithTryCatch(
-                        () => VText_be1a1446.Font = (FontsContainer.Fonts)_convertedValue,
+                        () => VText.Font = (FontsContainer.Fonts)_convertedValue,
                         EvvavoObjectDescriptor.gameObject);
             }
         }
@@ -93,7 +93,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             {
                 return DebugUtils
                     .ExecuteFunctionWithTryCatch(
-                        () => VText_be1a1446.Underline, 
+                        () => VText.Underline, 
                         EvvavoObjectDescriptor.gameObject);
             }
             set
@@ -106,7 +106,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 }
                 DebugUtils
                     .ExecuteActionWithTryCatch(
-                        () => VText_be1a1446.Underline = (Boolean)_convertedValue,
+                        () => VText.Underline = (Boolean)_convertedValue,
                         EvvavoObjectDescriptor.gameObject);
             }
         }        

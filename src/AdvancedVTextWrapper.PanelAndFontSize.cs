@@ -20,7 +20,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             get
             {
                 // The float comes back boxed as object, matching the property's declared type.
-                return DebugUtils.ExecuteFunctionWithTryCatch(() => { return VText_be1a1446.Width; }, EvvavoObjectDescriptor.gameObject);
+                return DebugUtils.ExecuteFunctionWithTryCatch(() => { return VText.Width; }, EvvavoObjectDescriptor.gameObject);
             }
             set
             {
@@ -36,7 +36,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 
                 // The cast relies on the check above having converted the value against
                 // typeof(float).
-                DebugUtils.ExecuteActionWithTryCatch(() => { VText_be1a1446.Width = (float)__converted_value; }, EvvavoObjectDescriptor.gameObject);
+                DebugUtils.ExecuteActionWithTryCatch(() => { VText.Width = (float)__converted_value; }, EvvavoObjectDescriptor.gameObject);
             }
         }
 
@@ -51,7 +51,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
         {
             get
             {
-                return DebugUtils.ExecuteFunctionWithTryCatch(() => { return VText_be1a1446.Height; }, EvvavoObjectDescriptor.gameObject);
+                return DebugUtils.ExecuteFunctionWithTryCatch(() => { return VText.Height; }, EvvavoObjectDescriptor.gameObject);
             }
             set
             {
@@ -63,7 +63,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                     return;
                 }
                 
-                DebugUtils.ExecuteActionWithTryCatch(() => { VText_be1a1446.Height = (float)__converted_value; }, EvvavoObjectDescriptor.gameObject);
+                DebugUtils.ExecuteActionWithTryCatch(() => { VText.Height = (float)__converted_value; }, EvvavoObjectDescriptor.gameObject);
             }
         }
 
@@ -78,7 +78,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
         {
             get
             {
-                return DebugUtils.ExecuteFunctionWithTryCatch(() => { return VText_be1a1446.Size; }, EvvavoObjectDescriptor.gameObject);
+                return DebugUtils.ExecuteFunctionWithTryCatch(() => { return VText.Size; }, EvvavoObjectDescriptor.gameObject);
             }
             set
             {
@@ -90,7 +90,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                     return;
                 }
                 
-                DebugUtils.ExecuteActionWithTryCatch(() => { VText_be1a1446.Size = (float)__converted_value; }, EvvavoObjectDescriptor.gameObject);
+                DebugUtils.ExecuteActionWithTryCatch(() => { VText.Size = (float)__converted_value; }, EvvavoObjectDescriptor.gameObject);
             }
         }
     }

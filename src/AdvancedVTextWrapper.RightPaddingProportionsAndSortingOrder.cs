@@ -20,7 +20,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
         {
             get
             {
-                return DebugUtils.ExecuteFunctionWithTryCatch(() => VText_be1a1446.SetRightPadding, EvvavoObjectDescriptor.gameObject);
+                return DebugUtils.ExecuteFunctionWithTryCatch(() => VText.SetRightPadding, EvvavoObjectDescriptor.gameObject);
             }
             set
             {
@@ -35,7 +35,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 {
                     // Because __converted_value is dynamic, the assignment to the component
                     // property is bound at run time.
-                    DebugUtils.ExecuteActionWithTryCatch(() => VText_be1a1446.SetRightPadding = __converted_value, EvvavoObjectDescriptor.gameObject);
+                    DebugUtils.ExecuteActionWithTryCatch(() => VText.SetRightPadding = __converted_value, EvvavoObjectDescriptor.gameObject);
                 }
                 else
                 {
@@ -53,7 +53,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
         {
             get
             {
-                return DebugUtils.ExecuteFunctionWithTryCatch(() => VText_be1a1446.KeepTextProportions, EvvavoObjectDescriptor.gameObject);
+                return DebugUtils.ExecuteFunctionWithTryCatch(() => VText.KeepTextProportions, EvvavoObjectDescriptor.gameObject);
             }
             set
             {
@@ -62,7 +62,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 // against the KeepProportionOptions enum type.
                 if (Validation.ValidateAndConvert((dynamic)value, typeof(AdvancedVText.KeepProportionOptions), out __converted_value))
                 {
-                    DebugUtils.ExecuteActionWithTryCatch(() => VText_be1a1446.KeepTextProportions = __converted_value, EvvavoObjectDescriptor.gameObject);
+                    DebugUtils.ExecuteActionWithTryCatch(() => VText.KeepTextProportions = __converted_value, EvvavoObjectDescriptor.gameObject);
                 }
                 else
                 {
@@ -77,7 +77,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
         {
             get
             {
-                return DebugUtils.ExecuteFunctionWithTryCatch(() => VText_be1a1446.SortingOrder, EvvavoObjectDescriptor.gameObject);
+                return DebugUtils.ExecuteFunctionWithTryCatch(() => VText.SortingOrder, EvvavoObjectDescriptor.gameObject);
             }
             set
             {
@@ -86,7 +86,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 // previous drawing order.
                 if (Validation.ValidateAndConvert((dynamic)value, typeof(System.Int32), out __converted_value))
                 {
-                    DebugUtils.ExecuteActionWithTryCatch(() => VText_be1a1446.SortingOrder = __converted_value, EvvavoObjectDescriptor.gameObject);
+                    DebugUtils.ExecuteActionWithTryCatch(() => VText.SortingOrder = __converted_value, EvvavoObjectDescriptor.gameObject);
                 }
                 else
                 {

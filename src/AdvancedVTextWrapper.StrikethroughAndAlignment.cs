@@ -40,7 +40,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 // instead of propagating to the caller.
                 return DebugUtils.ExecuteFunctionWithTryCatch(() =>
                 {
-                    return this.VText_be1a1446.Strikethrough;
+                    return this.VText.Strikethrough;
                 }, this.EvvavoObjectDescriptor.gameObject);
             }
             set
@@ -59,7 +59,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 {
                     // __value is dynamic, so this cast fixes the type at compile time. Without it
                     // the assignment would be bound at run time.
-                    this.VText_be1a1446.Strikethrough = (bool) __value;
+                    this.VText.Strikethrough = (bool) __value;
                 }, this.EvvavoObjectDescriptor.gameObject);
             }
         }
@@ -82,7 +82,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             {
                 return DebugUtils.ExecuteFunctionWithTryCatch(() =>
                 {
-                    return this.VText_be1a1446.HorizontalTextAlignment;
+                    return this.VText.HorizontalTextAlignment;
                 }, this.EvvavoObjectDescriptor.gameObject);
             }
             set
@@ -99,7 +99,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
 
                 DebugUtils.ExecuteActionWithTryCatch(() =>
                 {
-                    this.VText_be1a1446.HorizontalTextAlignment = (AdvancedVText.HorizontalAlignment) __value;
+                    this.VText.HorizontalTextAlignment = (AdvancedVText.HorizontalAlignment) __value;
                 }, this.EvvavoObjectDescriptor.gameObject);
             }
         }
@@ -121,7 +121,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             {
                 return DebugUtils.ExecuteFunctionWithTryCatch(() =>
                 {
-                    return this.VText_be1a1446.VerticalTextAlignment;
+                    return this.VText.VerticalTextAlignment;
                 }, this.EvvavoObjectDescriptor.gameObject);
             }
             set
@@ -140,7 +140,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 // the getter.
                 DebugUtils.ExecuteActionWithTryCatch(() =>
                 {
-                    this.VText_be1a1446.VerticalTextAlignment = (AdvancedVText.VerticalAlignment) __value;
+                    this.VText.VerticalTextAlignment = (AdvancedVText.VerticalAlignment) __value;
                 }, this.EvvavoObjectDescriptor.gameObject);
             }
         }

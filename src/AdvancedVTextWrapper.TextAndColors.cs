@@ -19,7 +19,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 // so an error during access is caught there.
                 return DebugUtils.ExecuteFunctionWithTryCatch(() => 
                 {
-                    return VText_be1a1446.PanelText; 
+                    return VText.PanelText; 
                 }, EvvavoObjectDescriptor.gameObject);
             }
             set
@@ -34,7 +34,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 DebugUtils.ExecuteActionWithTryCatch(() =>
                 {
                     // Only the converted value is assigned here, never the raw editor value.
-                    VText_be1a1446.PanelText = __converted_value;
+                    VText.PanelText = __converted_value;
                 }, EvvavoObjectDescriptor.gameObject);
             }
         }
@@ -50,7 +50,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             {
                 return DebugUtils.ExecuteFunctionWithTryCatch(() => 
                 {
-                    return VText_be1a1446.BackgroundColor; 
+                    return VText.BackgroundColor; 
                 }, EvvavoObjectDescriptor.gameObject);
             }
             set
@@ -64,7 +64,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 }
                 DebugUtils.ExecuteActionWithTryCatch(() =>
                 {
-                    VText_be1a1446.BackgroundColor = __converted_value;
+                    VText.BackgroundColor = __converted_value;
                 }, EvvavoObjectDescriptor.gameObject);
             }
         }
@@ -77,7 +77,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             {
                 return DebugUtils.ExecuteFunctionWithTryCatch(() => 
                 {
-                    return VText_be1a1446.TextColor; 
+                    return VText.TextColor; 
                 }, EvvavoObjectDescriptor.gameObject);
             }
             set
@@ -89,7 +89,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 }
                 DebugUtils.ExecuteActionWithTryCatch(() =>
                 {
-                    VText_be1a1446.TextColor = __converted_value;
+                    VText.TextColor = __converted_value;
                 }, EvvavoObjectDescriptor.gameObject);
             }
         }

@@ -21,7 +21,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
         { 
             // This getter stays reachable from code, but IgnoreLogicEditorGetter keeps it out of
             // the logic editor.
-            get  { return DebugUtils.ExecuteFunctionWithTryCatch(() =>  VText_be1a1446.SetTopPadding ,  EvvavoObjectDescriptor.gameObject); }    
+            get  { return DebugUtils.ExecuteFunctionWithTryCatch(() =>  VText.SetTopPadding ,  EvvavoObjectDescriptor.gameObject); }    
             set 
             { 
                 // The value from the logic editor arrives as object; it is written only if it
@@ -31,7 +31,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 {
                    // The assignment goes through DebugUtils with this object's gameObject, keeping
                    // a throwing setter from ending the caller's logic.
-                   DebugUtils.ExecuteActionWithTryCatch (() => VText_be1a1446.SetTopPadding = ( int ) __converted_value ,  EvvavoObjectDescriptor.gameObject);
+                   DebugUtils.ExecuteActionWithTryCatch (() => VText.SetTopPadding = ( int ) __converted_value ,  EvvavoObjectDescriptor.gameObject);
                 }
                 else
                 {
@@ -48,13 +48,13 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
         [IgnoreLogicEditorGetter]
         public object SetBottomPadding 
         { 
-            get  { return DebugUtils.ExecuteFunctionWithTryCatch(() =>  VText_be1a1446.SetBottomPadding ,  EvvavoObjectDescriptor.gameObject); }    
+            get  { return DebugUtils.ExecuteFunctionWithTryCatch(() =>  VText.SetBottomPadding ,  EvvavoObjectDescriptor.gameObject); }    
             set 
             { 
                 // Same rule as the top setter: no write on a failed conversion.
                 if(Validation.ValidateAndConvert(value, typeof(int), out dynamic __converted_value))
                 {
-                   DebugUtils.ExecuteActionWithTryCatch (() => VText_be1a1446.SetBottomPadding = ( int ) __converted_value ,  EvvavoObjectDescriptor.gameObject);
+                   DebugUtils.ExecuteActionWithTryCatch (() => VText.SetBottomPadding = ( int ) __converted_value ,  EvvavoObjectDescriptor.gameObject);
                 }
                 else
                 {
@@ -69,13 +69,13 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
         [IgnoreLogicEditorGetter]
         public object SetLeftPadding 
         { 
-            get  { return DebugUtils.ExecuteFunctionWithTryCatch(() =>  VText_be1a1446.SetLeftPadding ,  EvvavoObjectDescriptor.gameObject); }    
+            get  { return DebugUtils.ExecuteFunctionWithTryCatch(() =>  VText.SetLeftPadding ,  EvvavoObjectDescriptor.gameObject); }    
             set 
             { 
                 // Same rule as the top setter: no write on a failed conversion.
                 if(Validation.ValidateAndConvert(value, typeof(int), out dynamic __converted_value))
                 {
-                   DebugUtils.ExecuteActionWithTryCatch (() => VText_be1a1446.SetLeftPadding = ( int ) __converted_value ,  EvvavoObjectDescriptor.gameObject);
+                   DebugUtils.ExecuteActionWithTryCatch (() => VText.SetLeftPadding = ( int ) __converted_value ,  EvvavoObjectDescriptor.gameObject);
                 }
                 else
                 {

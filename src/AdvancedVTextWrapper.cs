@@ -11,7 +11,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
     {
         public readonly EvvavoObjectDescriptor EvvavoObjectDescriptor;
 
-        public readonly AdvancedVText VText_be1a1446;
+        public readonly AdvancedVText VText;
 
         public readonly TextMeshProUGUI TextMeshProUGUI_f54dafb8;
 
@@ -68,7 +68,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             EvvavoObjectDescriptor = gameObject.GetComponent<EvvavoObjectDescriptor>();
             // Inactive children are searched too, so the object resolves while disabled. If the
             // first EvvavoObject found is not an AdvancedVText, this is null.
-            VText_be1a1446 = EvvavoObjectDescriptor.GetComponentInChildren<EvvavoObject>(true) as AdvancedVText;
+            VText = EvvavoObjectDescriptor.GetComponentInChildren<EvvavoObject>(true) as AdvancedVText;
             // Each lookup takes the first descriptor entry with the exact name. A missing entry or
             // a component of another type leaves the field null instead of throwing, so the name
             // strings must match the descriptor's entries exactly.
@@ -135,7 +135,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
 				// The read is wrapped the same way as the setter, so a failure while reading
 				// MirroredOnBack is handled in the helper rather than here.
 				return DebugUtils.ExecuteFunctionWithTryCatch(
-					() => VText_be1a1446.MirroredOnBack, EvvavoObjectDescriptor.gameObject);
+					() => VText.MirroredOnBack, EvvavoObjectDescriptor.gameObject);
 			}
 			set
 			{
@@ -149,7 +149,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
 				// The write goes through the try/catch helper with this object's GameObject, like
 				// the getter, so an error thrown by the panel is handled there.
 				DebugUtils.ExecuteActionWithTryCatch(
-					() => VText_be1a1446.MirroredOnBack = convertedValue, EvvavoObjectDescriptor.gameObject);
+					() => VText.MirroredOnBack = convertedValue, EvvavoObjectDescriptor.gameObject);
 			}
 		}
 

@@ -11,7 +11,7 @@ public class AdvancedVTextWrapperTests
 {
     private static readonly AdvancedVTextWrapper wrapper = new AdvancedVTextWrapper(Program.BuildPanel());
 
-    private static AdvancedVText VText => wrapper.VText_be1a1446;
+    private static AdvancedVText VText => wrapper.VText;
 
     private static string ErrorsOf(Action action)
     {
@@ -39,10 +39,10 @@ public class AdvancedVTextWrapperTests
         var found = new AdvancedVTextWrapper(panel);
 
         Assert.Same(descriptor, found.EvvavoObjectDescriptor);
-        Assert.Same(panel.GetComponent<AdvancedVText>(), found.VText_be1a1446);
-        Assert.Same(found.VText_be1a1446.FrontText, found.TextMeshProUGUI_f54dafb8);
-        Assert.Same(found.VText_be1a1446.BackText, found.TextMeshProUGUI_0);
-        Assert.Same(found.VText_be1a1446.Background, found.Image_0);
+        Assert.Same(panel.GetComponent<AdvancedVText>(), found.VText);
+        Assert.Same(found.VText.FrontText, found.TextMeshProUGUI_f54dafb8);
+        Assert.Same(found.VText.BackText, found.TextMeshProUGUI_0);
+        Assert.Same(found.VText.Background, found.Image_0);
         Assert.NotNull(found.Outline_0);
         Assert.Null(found.Outline_1);
     }
@@ -86,11 +86,11 @@ public class AdvancedVTextWrapperTests
         panel.KeepTextProportions = AdvancedVText.KeepProportionOptions.Save;
         panel.Width = 8f;
         Assert.Equal(20f, panel.Size);
-        Assert.Equal(20f, panel.VText_be1a1446.BackText.fontSize);
+        Assert.Equal(20f, panel.VText.BackText.fontSize);
 
         panel.Height = 0.25f;
         Assert.Equal(5f, panel.Size);
-        Assert.Equal(new Vector2(8, 0.25f), panel.VText_be1a1446.Panel.sizeDelta);
+        Assert.Equal(new Vector2(8, 0.25f), panel.VText.Panel.sizeDelta);
         Assert.Equal(8f, panel.Width);
         Assert.Equal(0.25f, panel.Height);
     }
@@ -253,7 +253,7 @@ public class AdvancedVTextWrapperTests
             empty.Width = 3f;
         });
 
-        Assert.Null(empty.VText_be1a1446);
+        Assert.Null(empty.VText);
         Assert.Contains("Bare:", errors);
     }
 }
