@@ -1,5 +1,3 @@
-#pragma warning disable IDE1006
-
 using System;
 using System.Linq;
 using Evvavo.PUN;
@@ -30,15 +28,13 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             set
             {
                 // Declared dynamic so the value that ValidateAndConvert fills in can be assigned
-                // straight to the typed float property below. It stays at its default if
-                // validation fails.
-                dynamic __converted_value = default;
-                if (Validation.ValidateAndConvert(value, typeof(System.Single), out __converted_value))
+                // straight to the typed float property below.
+                if (Validation.ValidateAndConvert(value, typeof(System.Single), out dynamic convertedValue))
                 {
                     // Runs only after conversion succeeded. The assignment is wrapped so a failure
                     // inside the text component is reported against this object instead of
                     // reaching the logic editor.
-                    DebugUtils.ExecuteActionWithTryCatch(() => VText.SetMaxFontSize = __converted_value, EvvavoObjectDescriptor.gameObject);
+                    DebugUtils.ExecuteActionWithTryCatch(() => VText.SetMaxFontSize = convertedValue, EvvavoObjectDescriptor.gameObject);
                 }
                 else
                 {
@@ -60,10 +56,9 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
 
             set
             {
-                dynamic __converted_value = default;
-                if (Validation.ValidateAndConvert(value, typeof(System.Single), out __converted_value))
+                if (Validation.ValidateAndConvert(value, typeof(System.Single), out dynamic convertedValue))
                 {
-                    DebugUtils.ExecuteActionWithTryCatch(() => VText.SetMinFontSize = __converted_value, EvvavoObjectDescriptor.gameObject);
+                    DebugUtils.ExecuteActionWithTryCatch(() => VText.SetMinFontSize = convertedValue, EvvavoObjectDescriptor.gameObject);
                 }
                 else
                 {
@@ -84,12 +79,11 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
 
             set
             {
-                dynamic __converted_value = default;
                 // Booleans go through the same validation as the sizes. A wrong type leaves the
                 // bold style as it was.
-                if (Validation.ValidateAndConvert(value, typeof(System.Boolean), out __converted_value))
+                if (Validation.ValidateAndConvert(value, typeof(System.Boolean), out dynamic convertedValue))
                 {
-                    DebugUtils.ExecuteActionWithTryCatch(() => VText.Bold = __converted_value, EvvavoObjectDescriptor.gameObject);
+                    DebugUtils.ExecuteActionWithTryCatch(() => VText.Bold = convertedValue, EvvavoObjectDescriptor.gameObject);
                 }
                 else
                 {

@@ -35,7 +35,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             {
                 // A value that cannot be converted to Boolean is logged and dropped, so the text
                 // keeps its current italic setting.
-                if (!Validation.ValidateAndConvert(value, typeof(Boolean), out var _convertedValue)) {
+                if (!Validation.ValidateAndConvert(value, typeof(Boolean), out var convertedValue)) {
                     UnityEngine.Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, value, "Italic"));
                     return;
                 }
@@ -44,7 +44,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 // reaching the caller.
                 DebugUtils
                     .ExecuteActionWithTryCatch(
-                        () => VText.Italic = (Boolean)_convertedValue,
+                        () => VText.Italic = (Boolean)convertedValue,
                         EvvavoObjectDescriptor.gameObject);
             }
         }
@@ -69,13 +69,13 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             {
                 // Same gate as Italic, but the target type is FontsContainer.Fonts. A rejected
                 // value leaves the current font in place.
-                if (!Validation.ValidateAndConvert(value, typeof(FontsContainer.Fonts), out var _convertedValue)) {
+                if (!Validation.ValidateAndConvert(value, typeof(FontsContainer.Fonts), out var convertedValue)) {
                     UnityEngine.Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, value, "Font"));
                     return;
                 }
                 DebugUtils
                     .ExecuteActionWithTryCatch(
-                        () => VText.Font = (FontsContainer.Fonts)_convertedValue,
+                        () => VText.Font = (FontsContainer.Fonts)convertedValue,
                         EvvavoObjectDescriptor.gameObject);
             }
         }
@@ -100,13 +100,13 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             {
                 // Mirrors the Italic setter. The name string passed to the error must be kept
                 // matching the property if it is renamed.
-                if (!Validation.ValidateAndConvert(value, typeof(Boolean), out var _convertedValue)) {
+                if (!Validation.ValidateAndConvert(value, typeof(Boolean), out var convertedValue)) {
                     UnityEngine.Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, value, "Underline"));
                     return;
                 }
                 DebugUtils
                     .ExecuteActionWithTryCatch(
-                        () => VText.Underline = (Boolean)_convertedValue,
+                        () => VText.Underline = (Boolean)convertedValue,
                         EvvavoObjectDescriptor.gameObject);
             }
         }        

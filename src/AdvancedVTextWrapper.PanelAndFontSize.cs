@@ -26,7 +26,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             {
                 // The property is typed object so the logic editor can pass any value; only input
                 // that converts to float gets past this check.
-                if(!Validation.ValidateAndConvert(value, typeof(float), out dynamic __converted_value))
+                if(!Validation.ValidateAndConvert(value, typeof(float), out dynamic convertedValue))
                 {
                     Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, value, "Width"));
                     // A rejected value leaves the panel's current width unchanged; the error is
@@ -36,7 +36,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 
                 // The cast relies on the check above having converted the value against
                 // typeof(float).
-                DebugUtils.ExecuteActionWithTryCatch(() => { VText.Width = (float)__converted_value; }, EvvavoObjectDescriptor.gameObject);
+                DebugUtils.ExecuteActionWithTryCatch(() => { VText.Width = (float)convertedValue; }, EvvavoObjectDescriptor.gameObject);
             }
         }
 
@@ -57,13 +57,13 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             {
                 // Same rule as Width: input that fails float conversion is logged and ignored, so
                 // the current height stays.
-                if(!Validation.ValidateAndConvert(value, typeof(float), out dynamic __converted_value))
+                if(!Validation.ValidateAndConvert(value, typeof(float), out dynamic convertedValue))
                 {
                     Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, value, "Height"));
                     return;
                 }
                 
-                DebugUtils.ExecuteActionWithTryCatch(() => { VText.Height = (float)__converted_value; }, EvvavoObjectDescriptor.gameObject);
+                DebugUtils.ExecuteActionWithTryCatch(() => { VText.Height = (float)convertedValue; }, EvvavoObjectDescriptor.gameObject);
             }
         }
 
@@ -84,13 +84,13 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             {
                 // Same rule for font size: an unconvertible value is logged and the current size
                 // is kept.
-                if(!Validation.ValidateAndConvert(value, typeof(float), out dynamic __converted_value))
+                if(!Validation.ValidateAndConvert(value, typeof(float), out dynamic convertedValue))
                 {
                     Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, value, "Size"));
                     return;
                 }
                 
-                DebugUtils.ExecuteActionWithTryCatch(() => { VText.Size = (float)__converted_value; }, EvvavoObjectDescriptor.gameObject);
+                DebugUtils.ExecuteActionWithTryCatch(() => { VText.Size = (float)convertedValue; }, EvvavoObjectDescriptor.gameObject);
             }
         }
     }

@@ -24,24 +24,19 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             }
             set
             {
-                // ValidateAndConvert fills this in through out. It is read only when validation
-                // succeeds.
-                dynamic __converted_value = default;
-                // Casting to dynamic defers overload resolution to run time, so ValidateAndConvert
-                // is chosen by the value's actual type, not by object. Only a value that converts
-                // to Int32 reaches the component. Anything else leaves the current padding
-                // unchanged.
-                if (Validation.ValidateAndConvert((dynamic)value, typeof(System.Int32), out __converted_value))
+                // Only a value that converts to Int32 reaches the component. Anything else leaves
+                // the current padding unchanged.
+                if (Validation.ValidateAndConvert(value, typeof(System.Int32), out dynamic convertedValue))
                 {
-                    // Because __converted_value is dynamic, the assignment to the component
+                    // Because convertedValue is dynamic, the assignment to the component
                     // property is bound at run time.
-                    DebugUtils.ExecuteActionWithTryCatch(() => VText.SetRightPadding = __converted_value, EvvavoObjectDescriptor.gameObject);
+                    DebugUtils.ExecuteActionWithTryCatch(() => VText.SetRightPadding = convertedValue, EvvavoObjectDescriptor.gameObject);
                 }
                 else
                 {
                     // Invalid input is logged instead of thrown, so the calling scene logic keeps
                     // running.
-                    UnityEngine.Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, (dynamic)value, "SetRightPadding"));
+                    UnityEngine.Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, value, "SetRightPadding"));
                 }
             }
         }
@@ -57,16 +52,15 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             }
             set
             {
-                dynamic __converted_value = default;
                 // This follows the same validate-then-assign rule as the padding setter, checked
                 // against the KeepProportionOptions enum type.
-                if (Validation.ValidateAndConvert((dynamic)value, typeof(AdvancedVText.KeepProportionOptions), out __converted_value))
+                if (Validation.ValidateAndConvert(value, typeof(AdvancedVText.KeepProportionOptions), out dynamic convertedValue))
                 {
-                    DebugUtils.ExecuteActionWithTryCatch(() => VText.KeepTextProportions = __converted_value, EvvavoObjectDescriptor.gameObject);
+                    DebugUtils.ExecuteActionWithTryCatch(() => VText.KeepTextProportions = convertedValue, EvvavoObjectDescriptor.gameObject);
                 }
                 else
                 {
-                    UnityEngine.Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, (dynamic)value, "KeepTextProportions"));
+                    UnityEngine.Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, value, "KeepTextProportions"));
                 }
             }
         }
@@ -81,16 +75,15 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             }
             set
             {
-                dynamic __converted_value = default;
                 // This follows the same rule as the padding setter. A rejected value keeps the
                 // previous drawing order.
-                if (Validation.ValidateAndConvert((dynamic)value, typeof(System.Int32), out __converted_value))
+                if (Validation.ValidateAndConvert(value, typeof(System.Int32), out dynamic convertedValue))
                 {
-                    DebugUtils.ExecuteActionWithTryCatch(() => VText.SortingOrder = __converted_value, EvvavoObjectDescriptor.gameObject);
+                    DebugUtils.ExecuteActionWithTryCatch(() => VText.SortingOrder = convertedValue, EvvavoObjectDescriptor.gameObject);
                 }
                 else
                 {
-                    UnityEngine.Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, (dynamic)value, "SortingOrder"));
+                    UnityEngine.Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, value, "SortingOrder"));
                 }
             }
         }

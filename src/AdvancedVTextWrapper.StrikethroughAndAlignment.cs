@@ -45,11 +45,9 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             }
             set
             {
-                dynamic __value;
-
                 // A value that cannot be converted to bool is logged and ignored. The text keeps
                 // its previous strikethrough state rather than being reset.
-                if (!Validation.ValidateAndConvert(value, typeof(bool), out __value))
+                if (!Validation.ValidateAndConvert(value, typeof(bool), out dynamic convertedValue))
                 {
                     Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, value, "Strikethrough"));
                     return;
@@ -57,9 +55,9 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
 
                 DebugUtils.ExecuteActionWithTryCatch(() =>
                 {
-                    // __value is dynamic, so this cast fixes the type at compile time. Without it
-                    // the assignment would be bound at run time.
-                    this.VText.Strikethrough = (bool) __value;
+                    // convertedValue is dynamic, so this cast fixes the type at compile time.
+                    // Without it the assignment would be bound at run time.
+                    this.VText.Strikethrough = (bool) convertedValue;
                 }, this.EvvavoObjectDescriptor.gameObject);
             }
         }
@@ -87,11 +85,9 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             }
             set
             {
-                dynamic __value;
-
                 // Conversion targets AdvancedVText.HorizontalAlignment, not the TMPro
                 // HorizontalAlignmentOptions imported above.
-                if (!Validation.ValidateAndConvert(value, typeof(AdvancedVText.HorizontalAlignment), out __value))
+                if (!Validation.ValidateAndConvert(value, typeof(AdvancedVText.HorizontalAlignment), out dynamic convertedValue))
                 {
                     Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, value, "HorizontalTextAlignment"));
                     return;
@@ -99,7 +95,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
 
                 DebugUtils.ExecuteActionWithTryCatch(() =>
                 {
-                    this.VText.HorizontalTextAlignment = (AdvancedVText.HorizontalAlignment) __value;
+                    this.VText.HorizontalTextAlignment = (AdvancedVText.HorizontalAlignment) convertedValue;
                 }, this.EvvavoObjectDescriptor.gameObject);
             }
         }
@@ -126,11 +122,9 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             }
             set
             {
-                dynamic __value;
-
                 // An unconvertible value only logs an error, and the current vertical alignment
                 // stays unchanged.
-                if (!Validation.ValidateAndConvert(value, typeof(AdvancedVText.VerticalAlignment), out __value))
+                if (!Validation.ValidateAndConvert(value, typeof(AdvancedVText.VerticalAlignment), out dynamic convertedValue))
                 {
                     Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, value, "VerticalTextAlignment"));
                     return;
@@ -140,7 +134,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 // the getter.
                 DebugUtils.ExecuteActionWithTryCatch(() =>
                 {
-                    this.VText.VerticalTextAlignment = (AdvancedVText.VerticalAlignment) __value;
+                    this.VText.VerticalTextAlignment = (AdvancedVText.VerticalAlignment) convertedValue;
                 }, this.EvvavoObjectDescriptor.gameObject);
             }
         }

@@ -26,7 +26,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             {
                 // Validation runs before the wrapped call. A value that cannot become a string is
                 // logged and dropped, so PanelText keeps its previous value.
-                if(!Validation.ValidateAndConvert(value, typeof(string), out dynamic __converted_value))
+                if(!Validation.ValidateAndConvert(value, typeof(string), out dynamic convertedValue))
                 {
                     global::UnityEngine.Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, value, nameof(PanelText)));
                     return;
@@ -34,7 +34,7 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 DebugUtils.ExecuteActionWithTryCatch(() =>
                 {
                     // Only the converted value is assigned here, never the raw editor value.
-                    VText.PanelText = __converted_value;
+                    VText.PanelText = convertedValue;
                 }, EvvavoObjectDescriptor.gameObject);
             }
         }
@@ -57,14 +57,14 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             {
                 // A value that does not convert to Color is logged and ignored, and the current
                 // color stays.
-                if(!Validation.ValidateAndConvert(value, typeof(global::UnityEngine.Color), out dynamic __converted_value))
+                if(!Validation.ValidateAndConvert(value, typeof(global::UnityEngine.Color), out dynamic convertedValue))
                 {
                     global::UnityEngine.Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, value, nameof(BackgroundColor)));
                     return;
                 }
                 DebugUtils.ExecuteActionWithTryCatch(() =>
                 {
-                    VText.BackgroundColor = __converted_value;
+                    VText.BackgroundColor = convertedValue;
                 }, EvvavoObjectDescriptor.gameObject);
             }
         }
@@ -82,14 +82,14 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             }
             set
             {
-                if(!Validation.ValidateAndConvert(value, typeof(global::UnityEngine.Color), out dynamic __converted_value))
+                if(!Validation.ValidateAndConvert(value, typeof(global::UnityEngine.Color), out dynamic convertedValue))
                 {
                     global::UnityEngine.Debug.LogError(TypeValidationUtils.GetSetterValidateError(this, value, nameof(TextColor)));
                     return;
                 }
                 DebugUtils.ExecuteActionWithTryCatch(() =>
                 {
-                    VText.TextColor = __converted_value;
+                    VText.TextColor = convertedValue;
                 }, EvvavoObjectDescriptor.gameObject);
             }
         }

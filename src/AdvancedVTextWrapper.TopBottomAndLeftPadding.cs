@@ -27,11 +27,11 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
                 // The value from the logic editor arrives as object; it is written only if it
                 // validates and converts to int, so an invalid value leaves the current padding
                 // unchanged.
-                if(Validation.ValidateAndConvert(value, typeof(int), out dynamic __converted_value))
+                if(Validation.ValidateAndConvert(value, typeof(int), out dynamic convertedValue))
                 {
                    // The assignment goes through DebugUtils with this object's gameObject, keeping
                    // a throwing setter from ending the caller's logic.
-                   DebugUtils.ExecuteActionWithTryCatch (() => VText.SetTopPadding = ( int ) __converted_value ,  EvvavoObjectDescriptor.gameObject);
+                   DebugUtils.ExecuteActionWithTryCatch (() => VText.SetTopPadding = ( int ) convertedValue ,  EvvavoObjectDescriptor.gameObject);
                 }
                 else
                 {
@@ -52,9 +52,9 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             set 
             { 
                 // Same rule as the top setter: no write on a failed conversion.
-                if(Validation.ValidateAndConvert(value, typeof(int), out dynamic __converted_value))
+                if(Validation.ValidateAndConvert(value, typeof(int), out dynamic convertedValue))
                 {
-                   DebugUtils.ExecuteActionWithTryCatch (() => VText.SetBottomPadding = ( int ) __converted_value ,  EvvavoObjectDescriptor.gameObject);
+                   DebugUtils.ExecuteActionWithTryCatch (() => VText.SetBottomPadding = ( int ) convertedValue ,  EvvavoObjectDescriptor.gameObject);
                 }
                 else
                 {
@@ -73,9 +73,9 @@ namespace Evvavo.Types.AdvancedVText_666c93d4d27b4f769e31f784b49afb30
             set 
             { 
                 // Same rule as the top setter: no write on a failed conversion.
-                if(Validation.ValidateAndConvert(value, typeof(int), out dynamic __converted_value))
+                if(Validation.ValidateAndConvert(value, typeof(int), out dynamic convertedValue))
                 {
-                   DebugUtils.ExecuteActionWithTryCatch (() => VText.SetLeftPadding = ( int ) __converted_value ,  EvvavoObjectDescriptor.gameObject);
+                   DebugUtils.ExecuteActionWithTryCatch (() => VText.SetLeftPadding = ( int ) convertedValue ,  EvvavoObjectDescriptor.gameObject);
                 }
                 else
                 {
